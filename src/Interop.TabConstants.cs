@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// struct.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack=4), TypeLibType((short) 0x200)]
-    public struct tagCellDataBinding
+    public struct CellDataBinding
     {
         public int Data;
     }

@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dorlalix.P5.Interop.Tab;
+
+/// <summary>
+/// TabSheetBox counterpart of ITabAutoFilterBaseEventArgs, with the same slot order.
+/// </summary>
+[ComImport]
+[Guid("ACE44E5C-23ED-4036-9FF0-064D455EFE48")]
+[TypeLibType((short)4160)]
+public interface ITabAutoFilterEventArgs : ITabSheetEventArgs
+{
+    [DispId(-500)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    new void CreateArgs([In, MarshalAs(UnmanagedType.Interface)] TabSheetBox TabSheet);
+
+    [DispId(-501)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void CreateTabColumnArgs([In, MarshalAs(UnmanagedType.Interface)] TabSheetBox TabSheet, [In] int Column);
+
+    [DispId(-6)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void Create([In, MarshalAs(UnmanagedType.Interface)] TabSheetBox TabSheet, [In] int Column, [In, ComAliasName("Dorlalix.P5.Interop.Tab.TabAutoFilterAction")] TabAutoFilterAction Action);
+}
