@@ -122,7 +122,8 @@ namespace Dorlalix.P5.Interop.Tab.Tests
             var box = new TabSheetBoxStandIn(typeof(ITabViewEvents).GUID);
             ITabSheetBoxEvents_OnCellClickEventHandler handler = CellClick("OnCellClick");
 
-            Assert.Throws<COMException>(() => box.Events.OnCellClick += handler);
+            COMException error = Assert.Throws<COMException>(() => box.Events.OnCellClick += handler);
+            Assert.Equal(unchecked((int) 0x80040200), error.ErrorCode);
             box.Events.OnCellClick -= handler;
             Assert.Equal(0, box.AdvisedSinks);
             Assert.Equal(0, box.ConnectionPointReferences);
