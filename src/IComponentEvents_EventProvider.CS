@@ -16,10 +16,10 @@ namespace Dorlalix.P5.Interop.Tab
 
 		private void Init()
 		{
-			IConnectionPoint icp;
-			Guid g = new Guid(new Byte[] {0x3, 0x46, 0xE4, 0xAC, 0xED, 0x23, 0x36, 0x40, 0x9F, 0xF0, 0x6, 0x4D, 0x45, 0x5E, 0xFE, 0x48});
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out icp);
-			m_ConnectionPoint = (IConnectionPoint)icp;
+			IConnectionPoint connectionPoint;
+			Guid iid = new Guid(new Byte[] {0x3, 0x46, 0xE4, 0xAC, 0xED, 0x23, 0x36, 0x40, 0x9F, 0xF0, 0x6, 0x4D, 0x45, 0x5E, 0xFE, 0x48});
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 
 			//
 			// Create an ArrayList to contain our event sink helpers.

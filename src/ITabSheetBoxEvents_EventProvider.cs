@@ -30,13 +30,13 @@ namespace Dorlalix.P5.Interop.Tab
 
         /// <summary>
         /// Only stores the container; no connection point is looked up and nothing is advised until
-        /// the first handler is added. The cast throws InvalidCastException if A_1 does not
-        /// implement IConnectionPointContainer, so a wrong object fails here rather than on first
-        /// subscription.
+        /// the first handler is added. The cast throws InvalidCastException if
+        /// connectionPointContainer does not implement IConnectionPointContainer, so a wrong object
+        /// fails here rather than on first subscription.
         /// </summary>
-        public ITabSheetBoxEvents_EventProvider(object A_1)
+        public ITabSheetBoxEvents_EventProvider(object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (IConnectionPointContainer) A_1;
+            m_ConnectionPointContainer = (IConnectionPointContainer) connectionPointContainer;
         }
 
         /// <summary>
@@ -52,18 +52,18 @@ namespace Dorlalix.P5.Interop.Tab
             // m_ConnectionPoint stays null and the list is not created, so the add that triggered
             // it fails and the next add retries the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // The list is created only after the lookup succeeds, so the two fields are either
             // both null or both set.
             m_aEventSinkHelpers = new ArrayList();
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnBeforeCellsChange by advising a new sink helper of its own on the
+        /// Subscribes handler to OnBeforeCellsChange by advising a new sink helper of its own on the
         /// shared connection point. Adding the same delegate twice produces two list entries, and
         /// each remove takes out only one.
         /// </summary>
-        public void add_OnBeforeCellsChange(ITabSheetBoxEvents_OnBeforeCellsChangeEventHandler A_1)
+        public void add_OnBeforeCellsChange(ITabSheetBoxEvents_OnBeforeCellsChangeEventHandler handler)
         {
             // Locks on the provider instance itself. Adds and removes for all events are
             // serialized against each other and against any other code that locks this object.
@@ -87,9 +87,9 @@ namespace Dorlalix.P5.Interop.Tab
                 // helper for the matching remove.
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
                 // Only this event's delegate field is set; the helper's other delegate fields stay
-                // null, which is how removes for other events skip it. A null A_1 is stored as is,
+                // null, which is how removes for other events skip it. A null handler is stored as is,
                 // and that entry can never be matched by a remove because of the null check there.
-                tabSheetBoxEvents_SinkHelper.m_OnBeforeCellsChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnBeforeCellsChangeDelegate = handler;
                 // Added last, so the list only ever holds helpers that were advised successfully.
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
@@ -102,10 +102,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Unsubscribes one registration of A_1 from OnBeforeCellsChange. Does nothing when no
-        /// handler was ever added, when all were removed, or when A_1 is not found.
+        /// Unsubscribes one registration of handler from OnBeforeCellsChange. Does nothing when no
+        /// handler was ever added, when all were removed, or when handler is not found.
         /// </summary>
-        public void remove_OnBeforeCellsChange(ITabSheetBoxEvents_OnBeforeCellsChangeEventHandler A_1)
+        public void remove_OnBeforeCellsChange(ITabSheetBoxEvents_OnBeforeCellsChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -126,7 +126,7 @@ namespace Dorlalix.P5.Interop.Tab
                         // delegate for the same method still finds the entry. The first match
                         // wins.
                         if (eventSinkHelper.m_OnBeforeCellsChangeDelegate != null &&
-                            eventSinkHelper.m_OnBeforeCellsChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnBeforeCellsChangeDelegate.Equals(handler))
                         {
                             // The entry leaves the list before Unadvise is called. If Unadvise
                             // throws, the entry is already gone and the exception propagates after
@@ -161,10 +161,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnCellsChange through a dedicated sink helper whose only delegate is
+        /// Subscribes handler to OnCellsChange through a dedicated sink helper whose only delegate is
         /// m_OnCellsChangeDelegate. The connection point is looked up first if none is held.
         /// </summary>
-        public void add_OnCellsChange(ITabSheetBoxEvents_OnCellsChangeEventHandler A_1)
+        public void add_OnCellsChange(ITabSheetBoxEvents_OnCellsChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -176,7 +176,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnCellsChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnCellsChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -186,10 +186,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Disconnects the first helper whose m_OnCellsChangeDelegate equals A_1. The connection
+        /// Disconnects the first helper whose m_OnCellsChangeDelegate equals handler. The connection
         /// point is released only when that helper was the last one in the list for any event.
         /// </summary>
-        public void remove_OnCellsChange(ITabSheetBoxEvents_OnCellsChangeEventHandler A_1)
+        public void remove_OnCellsChange(ITabSheetBoxEvents_OnCellsChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -201,7 +201,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnCellsChangeDelegate != null &&
-                            eventSinkHelper.m_OnCellsChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnCellsChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -223,10 +223,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnBeginSelectionChange. Each call advises a separate helper and
+        /// Subscribes handler to OnBeginSelectionChange. Each call advises a separate helper and
         /// cookie, so repeated adds of one delegate need the same number of removes.
         /// </summary>
-        public void add_OnBeginSelectionChange(ITabSheetBoxEvents_OnBeginSelectionChangeEventHandler A_1)
+        public void add_OnBeginSelectionChange(ITabSheetBoxEvents_OnBeginSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -238,7 +238,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnBeginSelectionChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnBeginSelectionChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -248,10 +248,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Undoes one add_OnBeginSelectionChange for A_1. An unknown or null A_1 leaves the list
+        /// Undoes one add_OnBeginSelectionChange for handler. An unknown or null handler leaves the list
         /// and the connection unchanged.
         /// </summary>
-        public void remove_OnBeginSelectionChange(ITabSheetBoxEvents_OnBeginSelectionChangeEventHandler A_1)
+        public void remove_OnBeginSelectionChange(ITabSheetBoxEvents_OnBeginSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -263,7 +263,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnBeginSelectionChangeDelegate != null &&
-                            eventSinkHelper.m_OnBeginSelectionChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnBeginSelectionChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -285,10 +285,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnEndSelectionChange. A failure in Init or Advise propagates to the
+        /// Subscribes handler to OnEndSelectionChange. A failure in Init or Advise propagates to the
         /// caller and leaves no entry behind.
         /// </summary>
-        public void add_OnEndSelectionChange(ITabSheetBoxEvents_OnEndSelectionChangeEventHandler A_1)
+        public void add_OnEndSelectionChange(ITabSheetBoxEvents_OnEndSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -300,7 +300,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnEndSelectionChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnEndSelectionChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -310,10 +310,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnEndSelectionChange registration equal to A_1 and unadvises its cookie.
+        /// Removes one OnEndSelectionChange registration equal to handler and unadvises its cookie.
         /// Helpers for other events keep the connection point alive.
         /// </summary>
-        public void remove_OnEndSelectionChange(ITabSheetBoxEvents_OnEndSelectionChangeEventHandler A_1)
+        public void remove_OnEndSelectionChange(ITabSheetBoxEvents_OnEndSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -325,7 +325,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnEndSelectionChangeDelegate != null &&
-                            eventSinkHelper.m_OnEndSelectionChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnEndSelectionChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -347,10 +347,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnChangeCellContent on its own cookie, creating the connection point
+        /// Subscribes handler to OnChangeCellContent on its own cookie, creating the connection point
         /// on demand.
         /// </summary>
-        public void add_OnChangeCellContent(ITabSheetBoxEvents_OnChangeCellContentEventHandler A_1)
+        public void add_OnChangeCellContent(ITabSheetBoxEvents_OnChangeCellContentEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -362,7 +362,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnChangeCellContentDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnChangeCellContentDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -372,10 +372,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnChangeCellContent helper matching A_1. When it was the only helper,
+        /// Removes the first OnChangeCellContent helper matching handler. When it was the only helper,
         /// both the list and the connection point are dropped.
         /// </summary>
-        public void remove_OnChangeCellContent(ITabSheetBoxEvents_OnChangeCellContentEventHandler A_1)
+        public void remove_OnChangeCellContent(ITabSheetBoxEvents_OnChangeCellContentEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -387,7 +387,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnChangeCellContentDelegate != null &&
-                            eventSinkHelper.m_OnChangeCellContentDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnChangeCellContentDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -409,10 +409,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnEnter. The lock on this instance keeps the lazy Init and the list
+        /// Subscribes handler to OnEnter. The lock on this instance keeps the lazy Init and the list
         /// update from interleaving with other adds or removes.
         /// </summary>
-        public void add_OnEnter(ITabSheetBoxEvents_OnEnterEventHandler A_1)
+        public void add_OnEnter(ITabSheetBoxEvents_OnEnterEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -424,7 +424,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnEnterDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnEnterDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -434,10 +434,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnEnter registration equal to A_1. Nothing happens if the list is null or no
+        /// Removes one OnEnter registration equal to handler. Nothing happens if the list is null or no
         /// helper matches.
         /// </summary>
-        public void remove_OnEnter(ITabSheetBoxEvents_OnEnterEventHandler A_1)
+        public void remove_OnEnter(ITabSheetBoxEvents_OnEnterEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -449,7 +449,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnEnterDelegate != null &&
-                            eventSinkHelper.m_OnEnterDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnEnterDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -471,10 +471,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnExit with a newly advised helper whose only set delegate is
+        /// Subscribes handler to OnExit with a newly advised helper whose only set delegate is
         /// m_OnExitDelegate.
         /// </summary>
-        public void add_OnExit(ITabSheetBoxEvents_OnExitEventHandler A_1)
+        public void add_OnExit(ITabSheetBoxEvents_OnExitEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -486,7 +486,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnExitDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnExitDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -496,10 +496,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Unadvises the first helper carrying an OnExit delegate equal to A_1. The last removal
+        /// Unadvises the first helper carrying an OnExit delegate equal to handler. The last removal
         /// across all events releases the connection point.
         /// </summary>
-        public void remove_OnExit(ITabSheetBoxEvents_OnExitEventHandler A_1)
+        public void remove_OnExit(ITabSheetBoxEvents_OnExitEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -511,7 +511,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnExitDelegate != null &&
-                            eventSinkHelper.m_OnExitDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnExitDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -533,10 +533,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnKeyDown. The cookie returned by Advise is kept on the helper for the
+        /// Subscribes handler to OnKeyDown. The cookie returned by Advise is kept on the helper for the
         /// matching remove.
         /// </summary>
-        public void add_OnKeyDown(ITabSheetBoxEvents_OnKeyDownEventHandler A_1)
+        public void add_OnKeyDown(ITabSheetBoxEvents_OnKeyDownEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -548,7 +548,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnKeyDownDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnKeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -558,10 +558,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnKeyDown registration equal to A_1. Helpers for other events never match,
+        /// Removes one OnKeyDown registration equal to handler. Helpers for other events never match,
         /// because their m_OnKeyDownDelegate is null.
         /// </summary>
-        public void remove_OnKeyDown(ITabSheetBoxEvents_OnKeyDownEventHandler A_1)
+        public void remove_OnKeyDown(ITabSheetBoxEvents_OnKeyDownEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -573,7 +573,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnKeyDownDelegate != null &&
-                            eventSinkHelper.m_OnKeyDownDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnKeyDownDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -595,9 +595,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnKeyPress through a separately advised helper.
+        /// Subscribes handler to OnKeyPress through a separately advised helper.
         /// </summary>
-        public void add_OnKeyPress(ITabSheetBoxEvents_OnKeyPressEventHandler A_1)
+        public void add_OnKeyPress(ITabSheetBoxEvents_OnKeyPressEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -609,7 +609,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnKeyPressDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnKeyPressDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -619,10 +619,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnKeyPress helper matching A_1 and unadvises it. The connection point
+        /// Removes the first OnKeyPress helper matching handler and unadvises it. The connection point
         /// is kept while any other helper remains.
         /// </summary>
-        public void remove_OnKeyPress(ITabSheetBoxEvents_OnKeyPressEventHandler A_1)
+        public void remove_OnKeyPress(ITabSheetBoxEvents_OnKeyPressEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -634,7 +634,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnKeyPressDelegate != null &&
-                            eventSinkHelper.m_OnKeyPressDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnKeyPressDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -656,10 +656,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnKeyUp. A second add of the same delegate adds a second entry rather
+        /// Subscribes handler to OnKeyUp. A second add of the same delegate adds a second entry rather
         /// than replacing the first.
         /// </summary>
-        public void add_OnKeyUp(ITabSheetBoxEvents_OnKeyUpEventHandler A_1)
+        public void add_OnKeyUp(ITabSheetBoxEvents_OnKeyUpEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -671,7 +671,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnKeyUpDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnKeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -681,9 +681,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnKeyUp registration for A_1, taking out earlier entries before later ones.
+        /// Removes one OnKeyUp registration for handler, taking out earlier entries before later ones.
         /// </summary>
-        public void remove_OnKeyUp(ITabSheetBoxEvents_OnKeyUpEventHandler A_1)
+        public void remove_OnKeyUp(ITabSheetBoxEvents_OnKeyUpEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -695,7 +695,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnKeyUpDelegate != null &&
-                            eventSinkHelper.m_OnKeyUpDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnKeyUpDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -717,10 +717,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnMouseWheel, running Init first if the connection point was never
+        /// Subscribes handler to OnMouseWheel, running Init first if the connection point was never
         /// obtained or was released.
         /// </summary>
-        public void add_OnMouseWheel(ITabSheetBoxEvents_OnMouseWheelEventHandler A_1)
+        public void add_OnMouseWheel(ITabSheetBoxEvents_OnMouseWheelEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -732,7 +732,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnMouseWheelDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnMouseWheelDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -742,10 +742,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnMouseWheel registration equal to A_1. A removal that empties the list
+        /// Removes one OnMouseWheel registration equal to handler. A removal that empties the list
         /// releases the connection point and resets both fields to null.
         /// </summary>
-        public void remove_OnMouseWheel(ITabSheetBoxEvents_OnMouseWheelEventHandler A_1)
+        public void remove_OnMouseWheel(ITabSheetBoxEvents_OnMouseWheelEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -757,7 +757,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnMouseWheelDelegate != null &&
-                            eventSinkHelper.m_OnMouseWheelDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnMouseWheelDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -779,9 +779,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnClick using a dedicated helper and cookie.
+        /// Subscribes handler to OnClick using a dedicated helper and cookie.
         /// </summary>
-        public void add_OnClick(ITabSheetBoxEvents_OnClickEventHandler A_1)
+        public void add_OnClick(ITabSheetBoxEvents_OnClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -793,7 +793,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -803,10 +803,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnClick helper whose delegate equals A_1. Matching uses
+        /// Removes the first OnClick helper whose delegate equals handler. Matching uses
         /// Delegate.Equals, so the exact instance passed to add is not required.
         /// </summary>
-        public void remove_OnClick(ITabSheetBoxEvents_OnClickEventHandler A_1)
+        public void remove_OnClick(ITabSheetBoxEvents_OnClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -818,7 +818,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnClickDelegate != null &&
-                            eventSinkHelper.m_OnClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -840,9 +840,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnDblClick. The helper joins the list only after Advise succeeds.
+        /// Subscribes handler to OnDblClick. The helper joins the list only after Advise succeeds.
         /// </summary>
-        public void add_OnDblClick(ITabSheetBoxEvents_OnDblClickEventHandler A_1)
+        public void add_OnDblClick(ITabSheetBoxEvents_OnDblClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -854,7 +854,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnDblClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -864,10 +864,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnDblClick registration for A_1 and unadvises its cookie under the provider
+        /// Removes one OnDblClick registration for handler and unadvises its cookie under the provider
         /// lock.
         /// </summary>
-        public void remove_OnDblClick(ITabSheetBoxEvents_OnDblClickEventHandler A_1)
+        public void remove_OnDblClick(ITabSheetBoxEvents_OnDblClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -879,7 +879,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnDblClickDelegate != null &&
-                            eventSinkHelper.m_OnDblClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnDblClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -901,9 +901,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnMouseDown with its own advised helper.
+        /// Subscribes handler to OnMouseDown with its own advised helper.
         /// </summary>
-        public void add_OnMouseDown(ITabSheetBoxEvents_OnMouseDownEventHandler A_1)
+        public void add_OnMouseDown(ITabSheetBoxEvents_OnMouseDownEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -915,7 +915,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnMouseDownDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnMouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -925,10 +925,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnMouseDown helper matching A_1. The connection point survives while
+        /// Removes the first OnMouseDown helper matching handler. The connection point survives while
         /// other helpers are listed.
         /// </summary>
-        public void remove_OnMouseDown(ITabSheetBoxEvents_OnMouseDownEventHandler A_1)
+        public void remove_OnMouseDown(ITabSheetBoxEvents_OnMouseDownEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -940,7 +940,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnMouseDownDelegate != null &&
-                            eventSinkHelper.m_OnMouseDownDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnMouseDownDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -962,10 +962,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnMouseUp, connecting to the control first when no connection point is
+        /// Subscribes handler to OnMouseUp, connecting to the control first when no connection point is
         /// held.
         /// </summary>
-        public void add_OnMouseUp(ITabSheetBoxEvents_OnMouseUpEventHandler A_1)
+        public void add_OnMouseUp(ITabSheetBoxEvents_OnMouseUpEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -977,7 +977,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnMouseUpDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnMouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -987,10 +987,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnMouseUp registration equal to A_1. If it was the only helper left, the
+        /// Removes one OnMouseUp registration equal to handler. If it was the only helper left, the
         /// connection point is released.
         /// </summary>
-        public void remove_OnMouseUp(ITabSheetBoxEvents_OnMouseUpEventHandler A_1)
+        public void remove_OnMouseUp(ITabSheetBoxEvents_OnMouseUpEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1002,7 +1002,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnMouseUpDelegate != null &&
-                            eventSinkHelper.m_OnMouseUpDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnMouseUpDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1024,9 +1024,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnMouseMove. Each add costs one Advise call and one list entry.
+        /// Subscribes handler to OnMouseMove. Each add costs one Advise call and one list entry.
         /// </summary>
-        public void add_OnMouseMove(ITabSheetBoxEvents_OnMouseMoveEventHandler A_1)
+        public void add_OnMouseMove(ITabSheetBoxEvents_OnMouseMoveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1038,7 +1038,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnMouseMoveDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnMouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1048,10 +1048,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnMouseMove registration for A_1, scanning the list from the front and
+        /// Removes one OnMouseMove registration for handler, scanning the list from the front and
         /// stopping at the first match.
         /// </summary>
-        public void remove_OnMouseMove(ITabSheetBoxEvents_OnMouseMoveEventHandler A_1)
+        public void remove_OnMouseMove(ITabSheetBoxEvents_OnMouseMoveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1063,7 +1063,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnMouseMoveDelegate != null &&
-                            eventSinkHelper.m_OnMouseMoveDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnMouseMoveDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1085,10 +1085,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnDragDrop through a newly advised helper holding only
+        /// Subscribes handler to OnDragDrop through a newly advised helper holding only
         /// m_OnDragDropDelegate.
         /// </summary>
-        public void add_OnDragDrop(ITabSheetBoxEvents_OnDragDropEventHandler A_1)
+        public void add_OnDragDrop(ITabSheetBoxEvents_OnDragDropEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1100,7 +1100,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnDragDropDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnDragDropDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1110,9 +1110,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnDragDrop helper equal to A_1. A null A_1 never matches.
+        /// Removes the first OnDragDrop helper equal to handler. A null handler never matches.
         /// </summary>
-        public void remove_OnDragDrop(ITabSheetBoxEvents_OnDragDropEventHandler A_1)
+        public void remove_OnDragDrop(ITabSheetBoxEvents_OnDragDropEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1124,7 +1124,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnDragDropDelegate != null &&
-                            eventSinkHelper.m_OnDragDropDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnDragDropDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1146,10 +1146,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnDragEnter. Init and Advise failures propagate and leave the list
+        /// Subscribes handler to OnDragEnter. Init and Advise failures propagate and leave the list
         /// unchanged.
         /// </summary>
-        public void add_OnDragEnter(ITabSheetBoxEvents_OnDragEnterEventHandler A_1)
+        public void add_OnDragEnter(ITabSheetBoxEvents_OnDragEnterEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1161,7 +1161,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnDragEnterDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnDragEnterDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1171,10 +1171,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnDragEnter registration for A_1 and unadvises it. The last removal for any
+        /// Removes one OnDragEnter registration for handler and unadvises it. The last removal for any
         /// event releases the connection point.
         /// </summary>
-        public void remove_OnDragEnter(ITabSheetBoxEvents_OnDragEnterEventHandler A_1)
+        public void remove_OnDragEnter(ITabSheetBoxEvents_OnDragEnterEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1186,7 +1186,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnDragEnterDelegate != null &&
-                            eventSinkHelper.m_OnDragEnterDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnDragEnterDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1208,9 +1208,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnDragLeave with a dedicated helper and cookie.
+        /// Subscribes handler to OnDragLeave with a dedicated helper and cookie.
         /// </summary>
-        public void add_OnDragLeave(ITabSheetBoxEvents_OnDragLeaveEventHandler A_1)
+        public void add_OnDragLeave(ITabSheetBoxEvents_OnDragLeaveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1222,7 +1222,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnDragLeaveDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnDragLeaveDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1232,10 +1232,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnDragLeave helper matching A_1. Unmatched or null input changes
+        /// Removes the first OnDragLeave helper matching handler. Unmatched or null input changes
         /// nothing.
         /// </summary>
-        public void remove_OnDragLeave(ITabSheetBoxEvents_OnDragLeaveEventHandler A_1)
+        public void remove_OnDragLeave(ITabSheetBoxEvents_OnDragLeaveEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1247,7 +1247,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnDragLeaveDelegate != null &&
-                            eventSinkHelper.m_OnDragLeaveDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnDragLeaveDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1269,9 +1269,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnDragOver, creating the connection point on first use.
+        /// Subscribes handler to OnDragOver, creating the connection point on first use.
         /// </summary>
-        public void add_OnDragOver(ITabSheetBoxEvents_OnDragOverEventHandler A_1)
+        public void add_OnDragOver(ITabSheetBoxEvents_OnDragOverEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1283,7 +1283,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnDragOverDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnDragOverDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1293,10 +1293,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnDragOver registration equal to A_1, keeping the connection point while
+        /// Removes one OnDragOver registration equal to handler, keeping the connection point while
         /// other helpers remain advised.
         /// </summary>
-        public void remove_OnDragOver(ITabSheetBoxEvents_OnDragOverEventHandler A_1)
+        public void remove_OnDragOver(ITabSheetBoxEvents_OnDragOverEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1308,7 +1308,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnDragOverDelegate != null &&
-                            eventSinkHelper.m_OnDragOverDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnDragOverDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1330,10 +1330,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnBeginDrag. Repeated adds of one delegate are kept as separate
+        /// Subscribes handler to OnBeginDrag. Repeated adds of one delegate are kept as separate
         /// entries.
         /// </summary>
-        public void add_OnBeginDrag(ITabSheetBoxEvents_OnBeginDragEventHandler A_1)
+        public void add_OnBeginDrag(ITabSheetBoxEvents_OnBeginDragEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1345,7 +1345,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnBeginDragDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnBeginDragDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1355,10 +1355,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnBeginDrag registration for A_1. An emptied list releases the connection
+        /// Removes one OnBeginDrag registration for handler. An emptied list releases the connection
         /// point and nulls both fields.
         /// </summary>
-        public void remove_OnBeginDrag(ITabSheetBoxEvents_OnBeginDragEventHandler A_1)
+        public void remove_OnBeginDrag(ITabSheetBoxEvents_OnBeginDragEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1370,7 +1370,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnBeginDragDelegate != null &&
-                            eventSinkHelper.m_OnBeginDragDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnBeginDragDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1392,9 +1392,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnKeyPreview through its own advised helper.
+        /// Subscribes handler to OnKeyPreview through its own advised helper.
         /// </summary>
-        public void add_OnKeyPreview(ITabSheetBoxEvents_OnKeyPreviewEventHandler A_1)
+        public void add_OnKeyPreview(ITabSheetBoxEvents_OnKeyPreviewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1406,7 +1406,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnKeyPreviewDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnKeyPreviewDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1416,10 +1416,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnKeyPreview helper whose delegate equals A_1 and unadvises its
+        /// Removes the first OnKeyPreview helper whose delegate equals handler and unadvises its
         /// cookie.
         /// </summary>
-        public void remove_OnKeyPreview(ITabSheetBoxEvents_OnKeyPreviewEventHandler A_1)
+        public void remove_OnKeyPreview(ITabSheetBoxEvents_OnKeyPreviewEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1431,7 +1431,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnKeyPreviewDelegate != null &&
-                            eventSinkHelper.m_OnKeyPreviewDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnKeyPreviewDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1453,9 +1453,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnCellClick, connecting lazily under the provider lock.
+        /// Subscribes handler to OnCellClick, connecting lazily under the provider lock.
         /// </summary>
-        public void add_OnCellClick(ITabSheetBoxEvents_OnCellClickEventHandler A_1)
+        public void add_OnCellClick(ITabSheetBoxEvents_OnCellClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1467,7 +1467,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnCellClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnCellClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1477,10 +1477,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnCellClick registration equal to A_1. The connection point stays while
+        /// Removes one OnCellClick registration equal to handler. The connection point stays while
         /// helpers for other events exist.
         /// </summary>
-        public void remove_OnCellClick(ITabSheetBoxEvents_OnCellClickEventHandler A_1)
+        public void remove_OnCellClick(ITabSheetBoxEvents_OnCellClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1492,7 +1492,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnCellClickDelegate != null &&
-                            eventSinkHelper.m_OnCellClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnCellClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1514,9 +1514,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnRowClick with a helper that carries only m_OnRowClickDelegate.
+        /// Subscribes handler to OnRowClick with a helper that carries only m_OnRowClickDelegate.
         /// </summary>
-        public void add_OnRowClick(ITabSheetBoxEvents_OnRowClickEventHandler A_1)
+        public void add_OnRowClick(ITabSheetBoxEvents_OnRowClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1528,7 +1528,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnRowClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnRowClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1538,10 +1538,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnRowClick helper matching A_1. Removing the last helper releases the
+        /// Removes the first OnRowClick helper matching handler. Removing the last helper releases the
         /// connection point.
         /// </summary>
-        public void remove_OnRowClick(ITabSheetBoxEvents_OnRowClickEventHandler A_1)
+        public void remove_OnRowClick(ITabSheetBoxEvents_OnRowClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1553,7 +1553,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnRowClickDelegate != null &&
-                            eventSinkHelper.m_OnRowClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnRowClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1575,9 +1575,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnColumnClick. The entry is listed only after a successful Advise.
+        /// Subscribes handler to OnColumnClick. The entry is listed only after a successful Advise.
         /// </summary>
-        public void add_OnColumnClick(ITabSheetBoxEvents_OnColumnClickEventHandler A_1)
+        public void add_OnColumnClick(ITabSheetBoxEvents_OnColumnClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1589,7 +1589,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnColumnClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnColumnClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1599,9 +1599,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnColumnClick registration for A_1. Nothing happens when the list is null.
+        /// Removes one OnColumnClick registration for handler. Nothing happens when the list is null.
         /// </summary>
-        public void remove_OnColumnClick(ITabSheetBoxEvents_OnColumnClickEventHandler A_1)
+        public void remove_OnColumnClick(ITabSheetBoxEvents_OnColumnClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1613,7 +1613,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnColumnClickDelegate != null &&
-                            eventSinkHelper.m_OnColumnClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnColumnClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1635,9 +1635,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnTableClick through a separately advised helper.
+        /// Subscribes handler to OnTableClick through a separately advised helper.
         /// </summary>
-        public void add_OnTableClick(ITabSheetBoxEvents_OnTableClickEventHandler A_1)
+        public void add_OnTableClick(ITabSheetBoxEvents_OnTableClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1649,7 +1649,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnTableClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnTableClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1659,9 +1659,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnTableClick helper equal to A_1 and unadvises it under the lock.
+        /// Removes the first OnTableClick helper equal to handler and unadvises it under the lock.
         /// </summary>
-        public void remove_OnTableClick(ITabSheetBoxEvents_OnTableClickEventHandler A_1)
+        public void remove_OnTableClick(ITabSheetBoxEvents_OnTableClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1673,7 +1673,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnTableClickDelegate != null &&
-                            eventSinkHelper.m_OnTableClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnTableClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1695,9 +1695,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnBeforeEdit, running Init if no connection point is held.
+        /// Subscribes handler to OnBeforeEdit, running Init if no connection point is held.
         /// </summary>
-        public void add_OnBeforeEdit(ITabSheetBoxEvents_OnBeforeEditEventHandler A_1)
+        public void add_OnBeforeEdit(ITabSheetBoxEvents_OnBeforeEditEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1709,7 +1709,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnBeforeEditDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnBeforeEditDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1719,10 +1719,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnBeforeEdit registration for A_1. Duplicate registrations need one remove
+        /// Removes one OnBeforeEdit registration for handler. Duplicate registrations need one remove
         /// each.
         /// </summary>
-        public void remove_OnBeforeEdit(ITabSheetBoxEvents_OnBeforeEditEventHandler A_1)
+        public void remove_OnBeforeEdit(ITabSheetBoxEvents_OnBeforeEditEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1734,7 +1734,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnBeforeEditDelegate != null &&
-                            eventSinkHelper.m_OnBeforeEditDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnBeforeEditDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1756,9 +1756,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnAfterEdit with its own helper and cookie.
+        /// Subscribes handler to OnAfterEdit with its own helper and cookie.
         /// </summary>
-        public void add_OnAfterEdit(ITabSheetBoxEvents_OnAfterEditEventHandler A_1)
+        public void add_OnAfterEdit(ITabSheetBoxEvents_OnAfterEditEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1770,7 +1770,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnAfterEditDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnAfterEditDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1780,10 +1780,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnAfterEdit helper matching A_1. An emptied list releases the
+        /// Removes the first OnAfterEdit helper matching handler. An emptied list releases the
         /// connection point.
         /// </summary>
-        public void remove_OnAfterEdit(ITabSheetBoxEvents_OnAfterEditEventHandler A_1)
+        public void remove_OnAfterEdit(ITabSheetBoxEvents_OnAfterEditEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1795,7 +1795,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnAfterEditDelegate != null &&
-                            eventSinkHelper.m_OnAfterEditDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnAfterEditDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1817,9 +1817,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnHyperlinkClick. The cookie is stored for the matching Unadvise.
+        /// Subscribes handler to OnHyperlinkClick. The cookie is stored for the matching Unadvise.
         /// </summary>
-        public void add_OnHyperlinkClick(ITabSheetBoxEvents_OnHyperlinkClickEventHandler A_1)
+        public void add_OnHyperlinkClick(ITabSheetBoxEvents_OnHyperlinkClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1831,7 +1831,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnHyperlinkClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnHyperlinkClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1841,10 +1841,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnHyperlinkClick registration equal to A_1, leaving other events' helpers
+        /// Removes one OnHyperlinkClick registration equal to handler, leaving other events' helpers
         /// and the connection point in place.
         /// </summary>
-        public void remove_OnHyperlinkClick(ITabSheetBoxEvents_OnHyperlinkClickEventHandler A_1)
+        public void remove_OnHyperlinkClick(ITabSheetBoxEvents_OnHyperlinkClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1856,7 +1856,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnHyperlinkClickDelegate != null &&
-                            eventSinkHelper.m_OnHyperlinkClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnHyperlinkClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1878,10 +1878,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnSelectionChange. This event is distinct from the begin and end
+        /// Subscribes handler to OnSelectionChange. This event is distinct from the begin and end
         /// selection events, and each has its own delegate field.
         /// </summary>
-        public void add_OnSelectionChange(ITabSheetBoxEvents_OnSelectionChangeEventHandler A_1)
+        public void add_OnSelectionChange(ITabSheetBoxEvents_OnSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1893,7 +1893,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnSelectionChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnSelectionChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1903,10 +1903,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnSelectionChange helper whose delegate equals A_1. Helpers for the
+        /// Removes the first OnSelectionChange helper whose delegate equals handler. Helpers for the
         /// begin and end selection events never match here.
         /// </summary>
-        public void remove_OnSelectionChange(ITabSheetBoxEvents_OnSelectionChangeEventHandler A_1)
+        public void remove_OnSelectionChange(ITabSheetBoxEvents_OnSelectionChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1918,7 +1918,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnSelectionChangeDelegate != null &&
-                            eventSinkHelper.m_OnSelectionChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnSelectionChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1940,9 +1940,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnScaleChange through a newly advised helper.
+        /// Subscribes handler to OnScaleChange through a newly advised helper.
         /// </summary>
-        public void add_OnScaleChange(ITabSheetBoxEvents_OnScaleChangeEventHandler A_1)
+        public void add_OnScaleChange(ITabSheetBoxEvents_OnScaleChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1954,7 +1954,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnScaleChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnScaleChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -1964,9 +1964,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnScaleChange registration for A_1 and unadvises its cookie.
+        /// Removes one OnScaleChange registration for handler and unadvises its cookie.
         /// </summary>
-        public void remove_OnScaleChange(ITabSheetBoxEvents_OnScaleChangeEventHandler A_1)
+        public void remove_OnScaleChange(ITabSheetBoxEvents_OnScaleChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1978,7 +1978,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnScaleChangeDelegate != null &&
-                            eventSinkHelper.m_OnScaleChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnScaleChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -2000,10 +2000,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnCellPictureClick with a dedicated helper, connecting first if
+        /// Subscribes handler to OnCellPictureClick with a dedicated helper, connecting first if
         /// needed.
         /// </summary>
-        public void add_OnCellPictureClick(ITabSheetBoxEvents_OnCellPictureClickEventHandler A_1)
+        public void add_OnCellPictureClick(ITabSheetBoxEvents_OnCellPictureClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2015,7 +2015,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnCellPictureClickDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnCellPictureClickDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -2025,10 +2025,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnCellPictureClick helper matching A_1. The connection point is
+        /// Removes the first OnCellPictureClick helper matching handler. The connection point is
         /// released only when no helper is left.
         /// </summary>
-        public void remove_OnCellPictureClick(ITabSheetBoxEvents_OnCellPictureClickEventHandler A_1)
+        public void remove_OnCellPictureClick(ITabSheetBoxEvents_OnCellPictureClickEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2040,7 +2040,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnCellPictureClickDelegate != null &&
-                            eventSinkHelper.m_OnCellPictureClickDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnCellPictureClickDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -2062,10 +2062,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnCellChange. This uses m_OnCellChangeDelegate, a separate field from
+        /// Subscribes handler to OnCellChange. This uses m_OnCellChangeDelegate, a separate field from
         /// the ones for OnCellsChange and OnChangeCellContent.
         /// </summary>
-        public void add_OnCellChange(ITabSheetBoxEvents_OnCellChangeEventHandler A_1)
+        public void add_OnCellChange(ITabSheetBoxEvents_OnCellChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2077,7 +2077,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnCellChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnCellChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -2087,10 +2087,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnCellChange registration for A_1. Helpers added for OnCellsChange or
+        /// Removes one OnCellChange registration for handler. Helpers added for OnCellsChange or
         /// OnChangeCellContent are not matched.
         /// </summary>
-        public void remove_OnCellChange(ITabSheetBoxEvents_OnCellChangeEventHandler A_1)
+        public void remove_OnCellChange(ITabSheetBoxEvents_OnCellChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2102,7 +2102,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnCellChangeDelegate != null &&
-                            eventSinkHelper.m_OnCellChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnCellChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -2124,10 +2124,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnBeforeCellChange, kept apart from OnBeforeCellsChange by its own
+        /// Subscribes handler to OnBeforeCellChange, kept apart from OnBeforeCellsChange by its own
         /// delegate field.
         /// </summary>
-        public void add_OnBeforeCellChange(ITabSheetBoxEvents_OnBeforeCellChangeEventHandler A_1)
+        public void add_OnBeforeCellChange(ITabSheetBoxEvents_OnBeforeCellChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2139,7 +2139,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnBeforeCellChangeDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnBeforeCellChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -2149,10 +2149,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnBeforeCellChange helper equal to A_1. OnBeforeCellsChange
+        /// Removes the first OnBeforeCellChange helper equal to handler. OnBeforeCellsChange
         /// registrations are left alone.
         /// </summary>
-        public void remove_OnBeforeCellChange(ITabSheetBoxEvents_OnBeforeCellChangeEventHandler A_1)
+        public void remove_OnBeforeCellChange(ITabSheetBoxEvents_OnBeforeCellChangeEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2164,7 +2164,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnBeforeCellChangeDelegate != null &&
-                            eventSinkHelper.m_OnBeforeCellChangeDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnBeforeCellChangeDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -2186,9 +2186,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnProtectionFail through its own advised helper.
+        /// Subscribes handler to OnProtectionFail through its own advised helper.
         /// </summary>
-        public void add_OnProtectionFail(ITabSheetBoxEvents_OnProtectionFailEventHandler A_1)
+        public void add_OnProtectionFail(ITabSheetBoxEvents_OnProtectionFailEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2200,7 +2200,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnProtectionFailDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnProtectionFailDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -2210,10 +2210,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnProtectionFail registration for A_1. A removal that empties the list
+        /// Removes one OnProtectionFail registration for handler. A removal that empties the list
         /// releases the connection point.
         /// </summary>
-        public void remove_OnProtectionFail(ITabSheetBoxEvents_OnProtectionFailEventHandler A_1)
+        public void remove_OnProtectionFail(ITabSheetBoxEvents_OnProtectionFailEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2225,7 +2225,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnProtectionFailDelegate != null &&
-                            eventSinkHelper.m_OnProtectionFailDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnProtectionFailDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -2247,9 +2247,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnAutoFilter, connecting lazily and using one cookie per call.
+        /// Subscribes handler to OnAutoFilter, connecting lazily and using one cookie per call.
         /// </summary>
-        public void add_OnAutoFilter(ITabSheetBoxEvents_OnAutoFilterEventHandler A_1)
+        public void add_OnAutoFilter(ITabSheetBoxEvents_OnAutoFilterEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2261,7 +2261,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnAutoFilterDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnAutoFilterDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -2271,9 +2271,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes the first OnAutoFilter helper matching A_1 and unadvises it.
+        /// Removes the first OnAutoFilter helper matching handler and unadvises it.
         /// </summary>
-        public void remove_OnAutoFilter(ITabSheetBoxEvents_OnAutoFilterEventHandler A_1)
+        public void remove_OnAutoFilter(ITabSheetBoxEvents_OnAutoFilterEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2285,7 +2285,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnAutoFilterDelegate != null &&
-                            eventSinkHelper.m_OnAutoFilterDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnAutoFilterDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -2307,9 +2307,9 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Subscribes A_1 to OnObjectActivate using a dedicated helper and cookie.
+        /// Subscribes handler to OnObjectActivate using a dedicated helper and cookie.
         /// </summary>
-        public void add_OnObjectActivate(ITabSheetBoxEvents_OnObjectActivateEventHandler A_1)
+        public void add_OnObjectActivate(ITabSheetBoxEvents_OnObjectActivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2321,7 +2321,7 @@ namespace Dorlalix.P5.Interop.Tab
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(tabSheetBoxEvents_SinkHelper, out dwCookie);
                 tabSheetBoxEvents_SinkHelper.m_dwCookie = dwCookie;
-                tabSheetBoxEvents_SinkHelper.m_OnObjectActivateDelegate = A_1;
+                tabSheetBoxEvents_SinkHelper.m_OnObjectActivateDelegate = handler;
                 m_aEventSinkHelpers.Add(tabSheetBoxEvents_SinkHelper);
             }
             finally
@@ -2331,10 +2331,10 @@ namespace Dorlalix.P5.Interop.Tab
         }
 
         /// <summary>
-        /// Removes one OnObjectActivate registration equal to A_1. When it was the last helper for
+        /// Removes one OnObjectActivate registration equal to handler. When it was the last helper for
         /// any event, the connection point is released and both fields are reset.
         /// </summary>
-        public void remove_OnObjectActivate(ITabSheetBoxEvents_OnObjectActivateEventHandler A_1)
+        public void remove_OnObjectActivate(ITabSheetBoxEvents_OnObjectActivateEventHandler handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -2346,7 +2346,7 @@ namespace Dorlalix.P5.Interop.Tab
                     {
                         ITabSheetBoxEvents_SinkHelper eventSinkHelper = (ITabSheetBoxEvents_SinkHelper) m_aEventSinkHelpers[iEvent];
                         if (eventSinkHelper.m_OnObjectActivateDelegate != null &&
-                            eventSinkHelper.m_OnObjectActivateDelegate.Equals(A_1))
+                            eventSinkHelper.m_OnObjectActivateDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(iEvent);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
