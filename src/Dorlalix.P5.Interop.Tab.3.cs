@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Tab
    /// the order they are declared here. The DispId values do not route these calls. Reordering,
    /// inserting or removing a member shifts every later slot and calls the wrong native method.
    /// </summary>
-   [Guid("ACE44E34-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x300)]
+   [Guid("ACE44E34-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FOleAutomation)]
    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
    [ComImport]
    public interface ITabSheetAggregator
@@ -105,7 +105,7 @@ namespace Dorlalix.P5.Interop.Tab
    /// No InterfaceType is given, so the interop default of a dual interface applies. Both the
    /// vtable order and the DispIds must match the native definition.
    /// </summary>
-   [Guid("ACE44EA0-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040)]
+   [Guid("ACE44EA0-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
    [ComImport]
    public interface ITabSheetBaseEventArgs : IEventArgs
    {
@@ -119,7 +119,7 @@ namespace Dorlalix.P5.Interop.Tab
    /// This is a dual event interface that defaults to dispatch calls. DefaultMember names OnEnter
    /// because it holds DispId 0.
    /// </summary>
-   [Guid("ACE450C0-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040), DefaultMember("OnEnter")]
+   [Guid("ACE450C0-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("OnEnter")]
    [ComImport]
    public interface ITabSheetBaseEvents : IControlEvents
    {

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("ACE44E71-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ITabFormatValues {
         
         /// <summary>
@@ -280,7 +280,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("ACE44E50-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ITabFormulaCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -301,7 +301,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// marshaler wraps the native IEnumVARIANT so that foreach works. The new modifier replaces
         /// IEnumerable.GetEnumerator, so both resolve to this COM call.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -314,7 +314,7 @@ namespace Dorlalix.P5.Interop.Tab {
         [System.Runtime.InteropServices.DispIdAttribute(100)]
         int Count {
             [System.Runtime.InteropServices.DispIdAttribute(100)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -363,7 +363,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("ACE44E51-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ITabFormulaItem {
         
         [System.Runtime.InteropServices.DispIdAttribute(100)]
@@ -402,7 +402,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("ACE44E28-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ITabHyperlink {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -555,7 +555,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("ACE4560B-23ED-4036-9FF0-064D455EFE48")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ITabIconExporter : Dorlalix.P5.Interop.Drawing.IExporter {
         
         /// <summary>
@@ -577,7 +577,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(40)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void ExportToStream([System.Runtime.InteropServices.InAttribute()]
  [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers" +
             ", Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// to TabSheetBox, so the two are not interchangeable.
 /// </summary>
 [ComImport]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE44EA4-23ED-4036-9FF0-064D455EFE48")]
 public interface ITabCellBeforeEditBaseEventArgs : ITabCellBaseEventArgs
 {

@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// Change arguments bound to TabSheet; the TabSheetBox counterpart is ITabCellChangeEventArgs.
 /// </summary>
 [ComImport]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 [Guid("ACE44EA7-23ED-4036-9FF0-064D455EFE48")]
 public interface ITabCellChangeBaseEventArgs : ITabCellBaseEventArgs
 {

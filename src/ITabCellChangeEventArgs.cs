@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// </summary>
 [ComImport]
 [Guid("ACE44E59-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface ITabCellChangeEventArgs : ITabCellEventArgs
 {
     [DispId(-500)]

@@ -5,12 +5,12 @@ using Dorlalix.P5.Interop.Drawing;
 namespace Dorlalix.P5.Interop.Tab;
 
 /// <summary>
-/// Read-only result of evaluating conditional formatting for one cell; TypeLibType 4672 marks it
-/// dual and dispatchable.
+/// Read-only result of evaluating conditional formatting for one cell; TypeLibType marks it
+/// restricted, dual and dispatchable.
 /// </summary>
 [ComImport]
 [Guid("ACE44E6B-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType((short)4672)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDual)]
 public interface ITabCellConditionStyle
 {
     [DispId(100)]

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// </summary>
 [ComImport]
 [Guid("ACE44E6A-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType((short)4672)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDual)]
 public interface ITabCellDataBar
 {
     /// <summary>

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// </summary>
 [ComImport]
 [Guid("ACE44E55-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface ITabCellEventArgs : ITabSheetEventArgs
 {
     [DispId(-500)]

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// </summary>
 [ComImport]
 [Guid("ACE44E32-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface ITabCellFormatDlg
 {
     /// <summary>
@@ -45,10 +45,10 @@ public interface ITabCellFormatDlg
     bool ShowDialog([In, MarshalAs(UnmanagedType.Interface)] IWin32Window ParentWnd);
 
     /// <summary>
-    /// TypeLibFunc 1 hides this from type-library browsers; it takes a native-width window handle.
+    /// TypeLibFunc FRestricted hides this from type-library browsers; it takes a native-width window handle.
     /// </summary>
     [DispId(8)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     bool ShowInternal([In] nint ParentWnd);
 }

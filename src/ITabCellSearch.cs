@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Tab;
 /// </summary>
 [ComImport]
 [Guid("ACE44E3A-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 public interface ITabCellSearch : ITabSearch
 {
     [DispId(100)]
@@ -122,7 +122,7 @@ public interface ITabCellSearch : ITabSearch
         [DispId(206)]
         [param: In]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         set;
     }
 
@@ -132,7 +132,7 @@ public interface ITabCellSearch : ITabSearch
         [DispId(207)]
         [param: In]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         set;
     }
 

@@ -70,26 +70,26 @@ namespace Dorlalix.P5.Interop.Tab
 		[DispId(0x1B)]
 		bool Equal([In, MarshalAs(UnmanagedType.Interface)] TabCellStyle Value);
 		/// <summary>
-		/// TypeLibFunc value 1 is FRestricted, which hides this member from typical scripting and
+		/// TypeLibFunc FRestricted hides this member from typical scripting and
 		/// browsing tools. The managed Stream is wrapped as a COM IStream by the custom marshaler.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(0x1C)]
 		void Save([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler))] Stream Stream);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(0x1D)]
 		void Load([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler))] Stream Stream);
 		/// <summary>
 		/// Writer is an MSXML DOM element. SaveXML and LoadXML are restricted like Save and Load.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(30)]
 		void SaveXML([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(0x1F)]
 		void LoadXML([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -99,7 +99,7 @@ namespace Dorlalix.P5.Interop.Tab
 		/// The value is an OLE_COLOR, a 32-bit colour value, so it is unsigned here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: ComAliasName("stdole.OLE_COLOR")]
 		[DispId(40)]
 		uint get_BorderColorRef([In, ComAliasName("Dorlalix.P5.Interop.Tab.TabBorder")] TabBorder Index);
@@ -125,7 +125,7 @@ namespace Dorlalix.P5.Interop.Tab
 		[DispId(-6)]
 		void Create();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(0x2B)]
 		void SetTotalDefault();
 	}

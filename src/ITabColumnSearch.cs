@@ -47,7 +47,7 @@ namespace Dorlalix.P5.Interop.Tab
 		int StartColumn
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[TypeLibFunc((short)1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[param: In]
 			[DispId(0xC9)]
 			set;

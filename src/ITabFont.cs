@@ -213,7 +213,7 @@ namespace Dorlalix.P5.Interop.Tab
 		uint ColorRef
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[TypeLibFunc((short)1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[DispId(14)]
 			[return: ComAliasName("stdole.OLE_COLOR")]
 			get;

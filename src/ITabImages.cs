@@ -12,14 +12,14 @@ namespace Dorlalix.P5.Interop.Tab {
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44E33-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ITabImages : IEnumerable {
 		/// <summary>
 		/// DispId -4 is the standard enumerator slot, and the custom marshaler wraps the native
 		/// enumerator so foreach works over the images.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -50,7 +50,7 @@ namespace Dorlalix.P5.Interop.Tab {
 			[DispId(3)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.Interface)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			set;
 		}
 

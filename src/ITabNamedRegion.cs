@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Tab {
 	/// vtable order.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[Guid("ACE44E2E-23ED-4036-9FF0-064D455EFE48")]
 	public interface ITabNamedRegion : ITabRegion {
 		/// <summary>

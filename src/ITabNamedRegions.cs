@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Tab {
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44E2F-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ITabNamedRegions : IEnumerable {
 		[DispId(101)]
 		int Count {
@@ -27,7 +27,7 @@ namespace Dorlalix.P5.Interop.Tab {
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Tab
 	/// </summary>
 	[ComImport]
 	[Guid("ACE4560C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ITabNotNumberException : IException
 	{
 		/// <summary>
@@ -25,12 +25,12 @@ namespace Dorlalix.P5.Interop.Tab
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(106)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void SetSource([In] [MarshalAs(UnmanagedType.BStr)] string Source);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(107)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void SetLine([In] int Line);
 
 		[DispId(108)]

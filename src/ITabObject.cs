@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Tab {
 	/// </summary>
 	[ComImport]
 	[Guid("ACE44E27-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ITabObject {
 		/// <summary>
 		/// Read-only back reference to the owning sheet.
@@ -145,7 +145,7 @@ namespace Dorlalix.P5.Interop.Tab {
 		/// Hidden from the type library; requests a redraw.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(118)]
 		void Invalidate();
 
@@ -184,14 +184,14 @@ namespace Dorlalix.P5.Interop.Tab {
 		bool IsValid {
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(127)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			get;
 		}
 
 		[DispId(128)]
 		bool SizeIsChangingByFORE {
 			[DispId(128)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 		}

@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Tab
 
   [ComImport]
   [Guid("ACE4560A-23ED-4036-9FF0-064D455EFE48")]
-  [TypeLibType((short) 0x1040)] // Dual, Dispatchable
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)] // Dual, Dispatchable
   public interface ITabObjectExporter : IExporter
   {
     /// <summary>
@@ -29,7 +29,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// the call fails before reaching native code.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(40)] // dispIdMember: 0x28
     new void ExportToStream([In, MarshalAs( UnmanagedType.CustomMarshaler, MarshalType= "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [In, MarshalAs( UnmanagedType.BStr)] string FormatTag);
     /// <summary>
@@ -48,7 +48,7 @@ namespace Dorlalix.P5.Interop.Tab
 
   [ComImport]
   [Guid("ACE44E29-23ED-4036-9FF0-064D455EFE48")]
-  [TypeLibType((short) 0x1240)] // Dual, Restricted, Dispatchable
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDual)] // Dual, Restricted, Dispatchable
   public interface ITabObjectExtension
   {
     /// <summary>
@@ -134,7 +134,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// type library.
     /// </summary>
     [DispId(0x77)] // dispIdMember: 0x77
-    bool NeedDraw { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x77)]
+    bool NeedDraw { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x77)]
                 [param: In] set; }
   }
 
@@ -144,7 +144,7 @@ namespace Dorlalix.P5.Interop.Tab
 
   [ComImport]
   [Guid("ACE44E26-23ED-4036-9FF0-064D455EFE48")]
-  [TypeLibType((short) 0x1040)] // Dual, Dispatchable
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)] // Dual, Dispatchable
   public interface ITabObjects
   {
     [DispId(100)] // dispIdMember: 0x64
@@ -215,7 +215,7 @@ namespace Dorlalix.P5.Interop.Tab
   // Interface: ITabOptions
   // GUID: {ACE44E3F-23ED-4036-9FF0-064D455EFE48}
   [ComImport]
-  [TypeLibType((short) 0x1040)] // Dual, Dispatchable
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)] // Dual, Dispatchable
   [Guid("ACE44E3F-23ED-4036-9FF0-064D455EFE48")]
   public interface ITabOptions
   {
@@ -257,7 +257,7 @@ namespace Dorlalix.P5.Interop.Tab
   // Interface: ITabPageSettings
   // GUID: {ACE44E2C-23ED-4036-9FF0-064D455EFE48}
   [ComImport]
-  [TypeLibType((short) 0x1040)] // Dual, Dispatchable
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)] // Dual, Dispatchable
   [Guid("ACE44E2C-23ED-4036-9FF0-064D455EFE48")]
   public interface ITabPageSettings : IGxPageSettings
   {
@@ -266,11 +266,11 @@ namespace Dorlalix.P5.Interop.Tab
     /// scripting clients. They are redeclared with new to keep the IGxPageSettings slot order.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), 
-    TypeLibFunc((short) 1)] // FRestricted
+    TypeLibFunc(TypeLibFuncFlags.FRestricted)] // FRestricted
     [DispId(0x68)] // dispIdMember: 0x68
     new void SaveTo([In, MarshalAs( UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 1)] // FRestricted
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)] // FRestricted
     [DispId(0x69)] // dispIdMember: 0x69
     new void LoadFrom([In, MarshalAs( UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
     /// <summary>
@@ -286,7 +286,7 @@ namespace Dorlalix.P5.Interop.Tab
   // Interface: ITabPageSettingsOwner
   // GUID: {ACE44E35-23ED-4036-9FF0-064D455EFE48}
   [ComImport]
-  [TypeLibType((short) 0x0300)] // OleAutomation, Restricted
+  [TypeLibType(TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FOleAutomation)] // OleAutomation, Restricted
   [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   [Guid("ACE44E35-23ED-4036-9FF0-064D455EFE48")]
   public interface ITabPageSettingsOwner
@@ -307,7 +307,7 @@ namespace Dorlalix.P5.Interop.Tab
   // GUID: {ACE44E2B-23ED-4036-9FF0-064D455EFE48}
   [ComImport]
   [Guid("ACE44E2B-23ED-4036-9FF0-064D455EFE48")]
-  [TypeLibType((short) 0x1040)] // Dual, Dispatchable
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)] // Dual, Dispatchable
   public interface ITabPrintScale
   {
     /// <summary>

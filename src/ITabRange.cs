@@ -13,11 +13,11 @@ namespace Dorlalix.P5.Interop.Tab {
     /// <summary>
     /// Member order in this interface must match the native vtable. ComImport binds early-bound
     /// calls by position, not by DispId, so inserting, removing or reordering members breaks every
-    /// call declared after the change. TypeLibType 4160 combines the dual and dispatchable flags,
+    /// call declared after the change. TypeLibType combines the dual and dispatchable flags,
     /// which means late-bound callers go through IDispatch using the DispIds instead.
     /// </summary>
     [Guid("ace44e21-23ed-4036-9ff0-064d455efe48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [ComImport]
     public interface ITabRange {
         /// <summary>
@@ -386,13 +386,13 @@ namespace Dorlalix.P5.Interop.Tab {
         }
         
         /// <summary>
-        /// TypeLibFunc(1) marks the getter as restricted, hiding it from scripting and type-library
+        /// FRestricted marks the getter as restricted, hiding it from scripting and type-library
         /// browsers. It can still be called through this interface.
         /// </summary>
         [DispId(40)]
         int StyleIndex {
             [DispId(40)]
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(40)]
@@ -476,18 +476,18 @@ namespace Dorlalix.P5.Interop.Tab {
         /// managed code never calls it.
         /// </summary>
         [DispId(58)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddPart([In, MarshalAs(UnmanagedType.Interface)] ITabRange Value);
         
         [DispId(59)]
         bool IsIslandRange {
             [DispId(59)]
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(59)]
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
@@ -498,7 +498,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// be preserved for the same vtable reason.
         /// </summary>
         [DispId(60)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnRCChange([In] bool IsRow, [In] int RowColumn, [In] int Count);
         
@@ -523,7 +523,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// expects. Changing MarshalTypeRef changes how every stream call below is bridged.
         /// </summary>
         [DispId(63)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CopyToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream DestStream);
 
@@ -531,7 +531,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// Uses the same custom marshaler as CopyToStream.
         /// </summary>
         [DispId(64)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void PasteFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream SrcStream);
 
@@ -539,14 +539,14 @@ namespace Dorlalix.P5.Interop.Tab {
         /// Uses the same custom marshaler as CopyToStream.
         /// </summary>
         [DispId(65)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CutToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream DestStream);
 
         [DispId(66)]
         ITabCellConditionStyle ConditionStyle
         {
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(66)]
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
@@ -556,7 +556,7 @@ namespace Dorlalix.P5.Interop.Tab {
         [DispId(67)]
         TabCellStyle TableStyle
         {
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(67)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -567,7 +567,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// The pointer is passed through as a raw native value with no marshaling. Its lifetime and
         /// meaning are entirely the caller's responsibility.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(68)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CopyEx([In] IntPtr Clipboard);
@@ -580,7 +580,7 @@ namespace Dorlalix.P5.Interop.Tab {
         [DispId(71)]
         TabCellStyle StyleForDraw
         {
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [DispId(71)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -591,7 +591,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// Both arguments default to -1 when omitted. This is the last vtable slot, so new members
         /// can only be appended after it.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(72)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AutoAdjust([In, DefaultParameterValue(-1), Optional] int MaxRowsInCell, [In, DefaultParameterValue(-1), Optional] int MinVisibleRightColumns);

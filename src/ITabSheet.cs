@@ -57,10 +57,10 @@ namespace Dorlalix.P5.Interop.Tab
         [DispId(20), MethodImpl(MethodImplOptions.InternalCall)]
         void Recalc();
         /// <summary>
-        /// TypeLibFunc flag 1 marks the member as restricted in the type library, so late-bound
+        /// The FRestricted TypeLibFunc flag marks the member as restricted in the type library, so late-bound
         /// scripting clients do not see it; early-bound callers through this interface still can.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x53)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x53)]
         void Parse();
         /// <summary>
         /// Calls should be paired with EndUpdate, including on failure paths; wrap the work between
@@ -75,11 +75,11 @@ namespace Dorlalix.P5.Interop.Tab
         /// The marshaler is named by its full assembly identity, so that exact assembly must be
         /// loadable at run time or the call fails while marshaling.
         /// </summary>
-        [DispId(0x17), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x17), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         void SaveTo([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [MarshalAs(UnmanagedType.IUnknown), In] object Unk, [In, ComAliasName("Dorlalix.P5.Interop.Tab.TabSaveOptions")] TabSaveOptions Options = TabSaveOptions.tsoNone);
-        [DispId(0x18), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x18), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         void LoadFrom([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [MarshalAs(UnmanagedType.IUnknown), In] object Unk);
-        [DispId(0x52), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(0x52), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void LoadFromEx([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream, [MarshalAs(UnmanagedType.IUnknown), In] object Unk, [In, ComAliasName("Dorlalix.P5.Interop.Tab.TabSheetLoadFlags")] TabSheetLoadFlags Flags = TabSheetLoadFlags.tslfDefault);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
         void InsertRows([In] int Row, [In] int Count);
@@ -117,7 +117,7 @@ namespace Dorlalix.P5.Interop.Tab
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3f)]
         string AdjustFormula([In, MarshalAs(UnmanagedType.BStr)] string Formula, [MarshalAs(UnmanagedType.Interface), In] ITabRange SourceCell, [In, MarshalAs(UnmanagedType.Interface)] ITabRange DestinationCell);
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x40), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x40), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         string AdjustFormulaC([MarshalAs(UnmanagedType.BStr), In] string Formula, [MarshalAs(UnmanagedType.Interface), In] ITabRange SourceCell, [In, MarshalAs(UnmanagedType.Interface)] ITabRange DestinationCell, [In] int RowStart, [In] int ColumnStart);
         /// <summary>
         /// Values travel as VARIANT, so the returned object may be a boxed number, a string, a date
@@ -197,24 +197,24 @@ namespace Dorlalix.P5.Interop.Tab
         void PackStyles();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4b)]
         void SetDefaultHyperlinkFont();
-        [TypeLibFunc((short) 1), DispId(0x4e), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x4e), MethodImpl(MethodImplOptions.InternalCall)]
         void InternalInsertRows([In] int Row, [In] int Count, [In] int StartColumn, [In] int EndColumn, [In] bool AlignRegions);
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4f)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x4f)]
         void InternalInsertColumns([In] int Column, [In] int Count, [In] int StartRow, [In] int EndRow, [In] bool AlignRegions);
         [return: ComAliasName("Dorlalix.P5.Interop.Tab.CellDataBinding")]
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x54)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x54)]
         CellDataBinding get_DataBinding([In] int Row, [In] int Column);
-        [DispId(0x54), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x54), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         void set_DataBinding([In] int Row, [In] int Column, [In, ComAliasName("Dorlalix.P5.Interop.Tab.CellDataBinding")] CellDataBinding Result);
-        [TypeLibFunc((short) 1), DispId(0x55), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x55), MethodImpl(MethodImplOptions.InternalCall)]
         void SetRectDataBinding([In] int TopRow, [In] int LeftColumn, [In] int BottomRow, [In] int RightColumn, [In, ComAliasName("Dorlalix.P5.Interop.Tab.CellDataBinding")] CellDataBinding StartBinding);
         /// <summary>
         /// Extended form of BeginUpdate that takes a plain integer of options; pass the same value
         /// to the matching EndUpdateEx.
         /// </summary>
-        [DispId(0x57), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(0x57), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void BeginUpdateEx([In] int Options);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x58)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x58)]
         void EndUpdateEx([In] int Options);
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x59)]

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// same order and with the same DispIds, each sheet event taking the TabSheetBox counterpart of
     /// its Base argument type. The provider looks its connection point up by this Guid.
     /// </summary>
-    [Guid("ACE45041-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040), DefaultMember("OnEnter")]
+    [Guid("ACE45041-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("OnEnter")]
     [ComImport]
     public interface ITabSheetBoxEvents : IControlEvents
     {

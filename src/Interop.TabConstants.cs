@@ -32,7 +32,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Single 32-bit field with 4-byte packing, so it has the same size and layout as the native
     /// struct.
     /// </summary>
-    [StructLayout(LayoutKind.Sequential, Pack=4), TypeLibType((short) 0x200)]
+    [StructLayout(LayoutKind.Sequential, Pack=4), TypeLibType(TypeLibTypeFlags.FRestricted)]
     public struct CellDataBinding
     {
         public int Data;
@@ -128,7 +128,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Flags combinable by OR. For example, 3 means both no parse and data bindings, and 0 is
     /// default loading.
     /// </summary>
-    [Guid("ACE44E8F-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x200)]
+    [Guid("ACE44E8F-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FRestricted)]
     public enum TabSheetLoadFlags
     {
         tslfDefault = 0,

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Creatable COM class; extern members are implemented by the COM runtime, so signatures must
     /// mirror the interface.
     /// </summary>
-    [ClassInterface((short) 0), Guid("ace44eb8-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None), Guid("ace44eb8-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class TabCellBeforeChangeBaseEventArgsClass : ITabCellBeforeChangeBaseEventArgs, TabCellBeforeChangeBaseEventArgs
     {

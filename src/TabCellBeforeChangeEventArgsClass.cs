@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// TabSheetBox counterpart of the before-change base class, with the same DispIds.
     /// </summary>
-    [Guid("ace44e4d-23ed-4036-9ff0-064d455efe48"), ClassInterface((short) 0), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("ace44e4d-23ed-4036-9ff0-064d455efe48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class TabCellBeforeChangeEventArgsClass : ITabCellBeforeChangeEventArgs, TabCellBeforeChangeEventArgs
     {

@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// TabSheetBox counterpart of the before-edit base class, with matching DispIds.
     /// </summary>
-    [ClassInterface((short) 0), Guid("ace44e49-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None), Guid("ace44e49-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class TabCellBeforeEditEventArgsClass : ITabCellBeforeEditEventArgs, TabCellBeforeEditEventArgs
     {

@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// Creatable COM class; signatures and DispIds must match the COM interface.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ace44eb7-23ed-4036-9ff0-064d455efe48"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ace44eb7-23ed-4036-9ff0-064d455efe48"), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class TabCellChangeBaseEventArgsClass : ITabCellChangeBaseEventArgs, TabCellChangeBaseEventArgs
     {

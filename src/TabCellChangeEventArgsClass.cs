@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// TabSheetBox counterpart of the change base class, with the same DispIds.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ace44e4c-23ed-4036-9ff0-064d455efe48"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ace44e4c-23ed-4036-9ff0-064d455efe48"), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class TabCellChangeEventArgsClass : ITabCellChangeEventArgs, TabCellChangeEventArgs
     {

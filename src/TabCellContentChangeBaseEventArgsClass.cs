@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Creatable COM coclass; the runtime supplies every member, so the declared order and
     /// signatures must match the COM interface exactly or calls land in the wrong slot.
     /// </summary>
-    [ClassInterface((short) 0), Guid("ace44ebc-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None), Guid("ace44ebc-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class TabCellContentChangeBaseEventArgsClass : ITabCellContentChangeBaseEventArgs, TabCellContentChangeBaseEventArgs
     {

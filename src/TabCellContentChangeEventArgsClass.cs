@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Same member set as the base class above, but taking TabSheetBox instead of TabSheet.
     /// </summary>
     [Guid("ace44e7e-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [ClassInterface((short) 0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class TabCellContentChangeEventArgsClass : ITabCellContentChangeEventArgs, TabCellContentChangeEventArgs
     {

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Only the two generic constructors; this args type carries no value or cancel flag.
     /// </summary>
     [Guid("ace44e48-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [ClassInterface((short) 0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class TabCellEventArgsClass : ITabCellEventArgs, TabCellEventArgs
     {

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// Creatable COM dialog class; extern members are bound by the runtime in declared order.
     /// </summary>
-    [Guid("ace44e43-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface((short) 0)]
+    [Guid("ace44e43-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class TabCellFormatDlgClass : ITabCellFormatDlg, TabCellFormatDlg
     {
@@ -40,7 +40,7 @@ namespace Dorlalix.P5.Interop.Tab
         /// Hidden member that takes the handle as IntPtr, which is pointer-sized on both 32- and
         /// 64-bit.
         /// </summary>
-        [DispId(8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool ShowInternal([In] IntPtr ParentWnd);
     }
 }

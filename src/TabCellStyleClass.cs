@@ -12,7 +12,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Creatable COM class; the runtime binds every extern, so keep member order and DispIds in
     /// sync with the interface.
     /// </summary>
-    [Guid("ace44e42-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface((short) 0)]
+    [Guid("ace44e42-23ed-4036-9ff0-064d455efe48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class TabCellStyleClass : ITabCellStyle, TabCellStyle
     {
@@ -55,25 +55,25 @@ namespace Dorlalix.P5.Interop.Tab
         /// Hidden from browsing; returns the colour as a raw OLE_COLOR unsigned int instead of a
         /// GxColor object.
         /// </summary>
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(40)] [return: ComAliasName("stdole.OLE_COLOR")]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(40)] [return: ComAliasName("stdole.OLE_COLOR")]
         public virtual extern uint get_BorderColorRef([In, ComAliasName("Dorlalix.P5.Interop.Tab.TabBorder")] TabBorder Index);
         /// <summary>
         /// The .NET Stream is wrapped as a COM IStream by ForeIStreamMarshaler, so Save writes into
         /// the caller's stream.
         /// </summary>
-        [DispId(0x1c), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x1c), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream);
         /// <summary>
         /// Load reads through the same custom marshaler, so Save and Load must use it alike.
         /// </summary>
-        [DispId(0x1d), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x1d), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Load([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(ForeIStreamMarshaler))] Stream Stream);
         /// <summary>
         /// Writer is an MSXML DOM element into which the style is written.
         /// </summary>
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
         public virtual extern void SaveXML([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Writer);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f)]
         public virtual extern void LoadXML([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Reader);
         /// <summary>
         /// Delta is a signed int; the COM side decides how it shifts the format precision.
@@ -97,7 +97,7 @@ namespace Dorlalix.P5.Interop.Tab
         /// <summary>
         /// Hidden member; resets the style to the total defaults.
         /// </summary>
-        [TypeLibFunc(1), DispId(0x2b), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x2b), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetTotalDefault();
     }
 }

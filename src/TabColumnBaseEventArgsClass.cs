@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// COM coclass wrapper; members are implemented natively, and calls are dispatched by DispId
     /// rather than by method name.
     /// </summary>
-    [ComImport, Guid("ACE44EB2-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ComImport, Guid("ACE44EB2-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TabColumnBaseEventArgsClass : TabColumnBaseEventArgs, ITabColumnBaseEventArgs {
         /// <summary>
         /// Takes only the sheet; CreateTabColumnArgs also records the column index.

@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// <summary>
     /// Same shape as the base column arguments, but it takes a TabSheetBox instead of a TabSheet.
     /// </summary>
-    [Guid("ACE44E47-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("ACE44E47-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class TabColumnEventArgsClass : ITabColumnEventArgs, TabColumnEventArgs {
         /// <summary>
         /// DispId -500 must match the native type library, so the value must not be renumbered.

@@ -9,12 +9,12 @@ namespace Dorlalix.P5.Interop.Tab {
     /// COM collection of format conditions. The standard marshaler wraps its native enumerator so
     /// that foreach works over it.
     /// </summary>
-    [Guid("ACE44E77-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("ACE44E77-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class TabFormatConditionsClass : ITabFormatConditions, TabFormatConditions, IEnumerable {
         /// <summary>
         /// DispId -4 is the COM new-enum slot that IEnumerable enumeration depends on.
         /// </summary>
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x65)]
@@ -30,7 +30,7 @@ namespace Dorlalix.P5.Interop.Tab {
         /// <summary>
         /// Assign has no [In] on its parameter, unlike AddCollection.
         /// </summary>
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68)]
         public virtual extern void Assign([MarshalAs(UnmanagedType.Interface)] TabFormatConditions Value);
         /// <summary>
         /// Link defaults to false when the caller leaves it out.
@@ -43,16 +43,16 @@ namespace Dorlalix.P5.Interop.Tab {
         /// The Stream is passed to native code through the custom IStream marshaler, so that
         /// assembly must resolve at runtime.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x6b)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x6b)]
         public virtual extern void Save([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         /// <summary>
         /// Load reads through the same marshaler that Save writes with.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x6c)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x6c)]
         public virtual extern void Load([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(0x6d)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x6d)]
         public virtual extern void SaveXML([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Writer);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(110)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(110)]
         public virtual extern void LoadXML([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement Reader);
         /// <summary>
         /// Both indexes are passed to native code as given, with no check on this side.

@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Tab {
     /// Object event arguments. Create also takes the object and whether it is being activated or
     /// deactivated.
     /// </summary>
-    [Guid("ACE44EBB-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("ACE44EBB-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class TabObjectBaseEventArgsClass : TabObjectBaseEventArgs, ITabObjectBaseEventArgs {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-500)]
         public virtual extern void CreateArgs([In, MarshalAs(UnmanagedType.Interface)] TabSheet TabSheet);

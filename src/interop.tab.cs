@@ -15,10 +15,10 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// Sink interface the native grid calls into; each DispId is the wire identity of its event, so
     /// renumbering or reordering members breaks dispatch even if names stay the same. TypeLibType
-    /// 0x1040 marks it as dispatchable and OLE-automation compatible, so every parameter must stay
+    /// marks it as dual and dispatchable, so every parameter must stay
     /// an automation type.
     /// </summary>
-    [Guid("ACE44E30-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("ACE44E30-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ITabViewEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
@@ -113,73 +113,73 @@ namespace Dorlalix.P5.Interop.Tab
     }
 
     /// <summary>
-    /// Form-component contract of the sheet control. TypeLibFunc(1) hides these members from object
+    /// Form-component contract of the sheet control. FRestricted hides these members from object
     /// browsers; they are lifecycle hooks the form host calls, not user-facing API.
     /// </summary>
-    [Guid("ACE45031-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("ACE45031-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface IUiTabSheet : Dorlalix.P5.Interop.Forms.IComponent
     {
         /// <summary>
         /// Save and Load persist the component into and out of the given XML element and should be
         /// kept symmetric.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x69), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Save([MarshalAs(UnmanagedType.Interface), In] IXMLDOMElement XMLEl);
-        [DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x6a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Load([MarshalAs(UnmanagedType.Interface), In] IXMLDOMElement XMLEl);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6b)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6b)]
         void AddChild([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6c)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6c)]
         void RemoveChild([MarshalAs(UnmanagedType.Interface), In] Dorlalix.P5.Interop.Forms.IComponent Child);
-        [TypeLibFunc(1), DispId(110), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(110), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void BindComponents([In, MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
         /// <summary>
         /// Both GetEvent and SetEvent take the event's DispId, matching the numbers declared on
         /// ITabViewEvents.
         /// </summary>
-        [DispId(0x6f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x6f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetEvent([In] int EventDispId);
         /// <summary>
         /// DispId 0x98 is out of sequence with its neighbours; the value must match the native type
         /// library, not the declaration order.
         /// </summary>
-        [DispId(0x98), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0x98), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SetEvent([In] int EventDispId, [In, MarshalAs(UnmanagedType.BStr)] string EventName, [MarshalAs(UnmanagedType.BStr), In] string EventValue);
-        [DispId(0x71), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x71), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ResolveNames([MarshalAs(UnmanagedType.Interface), In] Dorlalix.P5.Interop.Forms.IComponent SuperParent);
-        [DispId(0x72), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x72), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Forms.IComponent ResolveName([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x74)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x74)]
         void AfterLoad();
         /// <summary>
         /// DoFreeComponent decides whether the component itself is released along with its event
         /// connection point.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x76), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x76), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void FreeConnectionPoint([In] bool DoFreeComponent);
-        [DispId(0x97), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x97), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void BeforeLoad();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x99), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x99), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SetParent([MarshalAs(UnmanagedType.Interface), In] Dorlalix.P5.Interop.Forms.IControl Parent);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x9a), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x9a), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SaveChildList();
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x9b)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x9b)]
         void AfterCreateForm();
-        [TypeLibFunc(1), DispId(156), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(156), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool CheckEventAvailable([In] int EventDispId);
-        [DispId(0x9e), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x9e), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void TestDefault([Out, In] ref bool Default, [Out, In] ref bool Cancel);
         /// <summary>
         /// Must be balanced by UnlockChildsUpdate; an unmatched lock leaves child updates
         /// suspended.
         /// </summary>
-        [TypeLibFunc(1), DispId(0x9f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x9f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void LockChildsUpdate();
-        [TypeLibFunc(1), DispId(160), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(160), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void UnlockChildsUpdate();
-        [DispId(0xa1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0xa1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnBeforeFree();
     }
 
@@ -209,10 +209,10 @@ namespace Dorlalix.P5.Interop.Tab
         tafaFilter = 4
     }
     /// <summary>
-    /// Coclass wrapper: ClassInterface 0 (None) exposes only the listed interfaces, and each extern
+    /// Coclass wrapper: ClassInterface None exposes only the listed interfaces, and each extern
     /// member is bound through COM by its DispId.
     /// </summary>
-    [ComImport, Guid("ACE44EBA-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("ACE44EBA-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class TabAutoFilterBaseEventArgsClass : ITabAutoFilterBaseEventArgs, TabAutoFilterBaseEventArgs
     {
         /// <summary>
@@ -235,7 +235,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Same factory shape as TabAutoFilterBaseEventArgsClass, but it takes TabSheetBox instead of
     /// TabSheet and has its own GUID, so the two classes cannot stand in for each other.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface((short) 0), ComImport, Guid("ACE44E4F-23ED-4036-9FF0-064D455EFE48")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("ACE44E4F-23ED-4036-9FF0-064D455EFE48")]
     public class TabAutoFilterEventArgsClass : ITabAutoFilterEventArgs, TabAutoFilterEventArgs
     {
         [DispId(-500), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -290,7 +290,7 @@ namespace Dorlalix.P5.Interop.Tab
         tbwHairline = 3
     }
 
-    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("ACE44EB5-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("ACE44EB5-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public class TabCellAfterEditBaseEventArgsClass : ITabCellAfterEditBaseEventArgs, TabCellAfterEditBaseEventArgs
     {
         [DispId(-500), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -305,7 +305,7 @@ namespace Dorlalix.P5.Interop.Tab
         public virtual extern void Create([In, MarshalAs(UnmanagedType.Interface)] TabSheet TabSheet, [In] int Row, [In] int Column, [In] bool Cancel);
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("ACE44E4A-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ACE44E4A-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None)]
     public class TabCellAfterEditEventArgsClass : ITabCellAfterEditEventArgs, TabCellAfterEditEventArgs
     {
         [DispId(-500), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -320,7 +320,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// Base cell arguments have only the sheet and cell factories; the after-edit classes add
     /// Create with the extra flag.
     /// </summary>
-    [Guid("ACE44EB3-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("ACE44EB3-23ED-4036-9FF0-064D455EFE48"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class TabCellBaseEventArgsClass : ITabCellBaseEventArgs, TabCellBaseEventArgs
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-500)]
