@@ -6,7 +6,7 @@ namespace Dorlalix.P5.Interop.Tab
     /// <summary>
     /// Action applied when rows or columns are resized, hidden or shown.
     /// </summary>
-    public enum tabTabRowColumnResizeType
+    public enum tagTabRowColumnResizeType
     {
         trcrtResize,
         trcrtHide,
